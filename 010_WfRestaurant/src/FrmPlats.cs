@@ -1,0 +1,208 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using WfRestaurant.SRPlat;
+using WfRestaurant.SRTipusPlats;
+using ComuRestaurant.Objectes;
+
+namespace WfRestaurant
+{
+    public partial class frmPlats : Form
+    {
+        public PlatsClient client = new PlatsClient();
+        public TipusPlatsClient clientTipus = new TipusPlatsClient();       
+
+        public frmPlats()
+        {
+            InitializeComponent();
+        }
+        private void frmPlats_Load(object sender, EventArgs e)
+        {
+            // Runs before CarregarCombo, so the combo is still empty here and no type is
+            // preselected on first load.
+            VuidarRegistre();
+            CarregarLlistaRegistres();
+            CarregarCombo();
+
+        }
+
+        private void lstPlats_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Also fires when the selection is cleared, with no item selected.
+            if (lstPlats.SelectedItems.Count > 0)
+            {
+                CarregarRegistre(lstPlats.SelectedItems[0].Text);
+            }
+        }
+
+        private void tsbNou_Click(object sender, EventArgs e)
+        {
+            VuidarRegistre();
+        }
+
+        private void tsbDesar_Click(object sender, EventArgs e)
+        {
+            DesarRegistre();
+        }
+
+        private void tsbCancelar_Click(object sender, EventArgs e)
+        {
+            CarregarRegistre(txtCodi.Text);
+        }
+
+        private void txtCodigo_Leave(object sender, EventArgs e)
+        {
+            if (txtCodi.ReadOnly == false)
+            {
+                CarregarRegistre(txtCodi.Text);
+            }
+        }
+
+        private void tsbEliminar_Click(object sender, EventArgs e)
+        {
+            EliminarRegistre();
+        }
+
+        private void CarregarRegistre(string idRegistre)
+        {
+            Plat objPlat = client.Obtindre(idRegistre);
+            // A null result leaves the fields as they were.
+            if (objPlat != null)
+            {
+                txtCodi.Text = Convert.ToString(objPlat.IdPlat);
+                txtNom.Text = objPlat.NomCAT;
+                txtNom2.Text = objPlat.NomESP;
+                txtNom3.Text = objPlat.NomENG;
+                // The type is matched by name, not by id.
+                cmbTipus.Text = objPlat.Tipus.Nom;
+                txtPreu.Text = Convert.ToString(objPlat.Preu);
+                txtComensals.Text = Convert.ToString(objPlat.Comensals);
+
+                txtCodi.ReadOnly = true;
+            }
+        }
+
+        private void CarregarLlistaRegistres()
+        {
+            ListViewItem lstTreballador;
+
+            lstPlats.Items.Clear();
+            int totalTreballadors = client.TotalPlats();
+            Plat[] arrTreballadors = new Plat[totalTreballadors];
+            arrTreballadors=client.ObtindreTots();
+            foreach (Plat objTreballador in arrTreballadors)
+            {
+                // The id text is the item key; the list sorts ascending as text, so id 10 comes
+                // before id 2.
+                lstTreballador = new ListViewItem(Convert.ToString(objTreballador.IdPlat));
+                lstTreballador.SubItems.Add(objTreballador.NomCAT);
+                lstTreballador.SubItems.Add(objTreballador.NomESP);
+                lstTreballador.SubItems.Add(objTreballador.NomENG);
+                lstTreballador.SubItems.Add(Convert.ToString(objTreballador.Preu) + ' ' + '€');
+                lstTreballador.SubItems.Add(Convert.ToString(objTreballador.Comensals));
+                lstTreballador.SubItems.Add(objTreballador.Tipus.Nom);
+                lstPlats.Items.Add(lstTreballador);
+            }
+
+        }
+
+         private void CarregarCombo()
+        {
+            int totalTipus;
+            int i = 0;
+            cmbTipus.Items.Clear();
+            totalTipus = clientTipus.TotalTipusPlats();
+            TipusPlat[] arrTipus = new TipusPlat[totalTipus];
+            arrTipus=clientTipus.ObtindreTots();
+            foreach (TipusPlat objTipus in arrTipus)
+            {
+                cmbTipus.Items.Insert(i, objTipus.Nom);
+                i++;
+            }           
+        }
+
+       
+        private void VuidarRegistre()
+        {
+            txtCodi.Text = "";
+            txtNom.Text = "";
+            txtNom2.Text = "";
+            txtNom3.Text = "";
+            txtComensals.Text = "";
+            txtPreu.Text = "";
+            if (cmbTipus.Items.Count > 0) cmbTipus.SelectedIndex = 0;
+            txtCodi.ReadOnly = true;
+            txtNom.Focus();
+            lstPlats.SelectedItems.Clear();
+        }
+
+        private void DesarRegistre()
+        {
+            string Resultado = "";
+            Plat objPlat;
+            TipusPlat objTipus;
+            if (txtNom.Text.Trim().Length == 0) Resultado = "El camp Nom es obligatori";
+            // If both checks fail, this message overwrites the first, so only the type message
+            // shows.
+            if (cmbTipus.Text.Trim().Length == 0) Resultado = "El combo Tipus de Plat es obligatori";
+
+            if (Resultado == "")
+            {
+                objPlat = new Plat();
+                // An empty code is written back as "0" so the conversion succeeds; a new dish is
+                // therefore sent with IdPlat 0.
+                if (txtCodi.Text.Trim().Length == 0) txtCodi.Text = "0";
+                objPlat.IdPlat = Convert.ToInt32(txtCodi.Text);
+                objPlat.NomCAT = txtNom.Text;
+                objPlat.NomESP = txtNom2.Text;
+                objPlat.NomENG = txtNom3.Text;
+
+                objTipus = new TipusPlat();
+                // The type id comes from the combo position: the third entry (index 2) is sent as
+                // 3, and a typed name not in the list (index -1) as 0.
+                objTipus.IdTipus = (cmbTipus.SelectedIndex) + 1;
+                objTipus.Nom = cmbTipus.Text;
+                objPlat.Tipus = objTipus;
+                objPlat.Preu = txtPreu.Text;
+                // Empty diners become 0; other text must parse as an integer or Convert.ToInt32
+                // throws.
+                objPlat.Comensals = txtComensals.Text.Trim().Length == 0 ? 0 : Convert.ToInt32(txtComensals.Text);
+                // An empty string from the service means success.
+                Resultado = client.Desar(objPlat);
+                if (Resultado != "")
+                    MessageBox.Show("Error al guardar el registre: \n" + Resultado, "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                txtCodi.ReadOnly = true;
+                // The list is reloaded even after an error.
+                CarregarLlistaRegistres();
+            }
+            else
+            {
+                MessageBox.Show(Resultado, "Validació valors introduits", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        private void EliminarRegistre()
+        {
+            string Resultado = "";
+            if (txtCodi.Text.Trim().Length > 0)
+            {
+               Resultado = client.Eliminar(txtCodi.Text);
+            }
+            else
+            {
+                Resultado = "S'ha de seleccionar o tindre informat un plat.";
+            }
+            // As with Desar, an empty result means the dish was deleted; only then is the form
+            // cleared and the list reloaded.
+            if (Resultado != "")
+            {
+                MessageBox.Show("Error a l'eliminar el registre: \n" + Resultado, "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            else
+            {
+                VuidarRegistre();
+                CarregarLlistaRegistres();
+            }
+        }
+    }
+}
