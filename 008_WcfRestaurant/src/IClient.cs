@@ -11,10 +11,10 @@ namespace WcfRestaurant
         string Eliminar(string IdClient);
 
         [OperationContract]
-        Client Obtindre(string IdClient);
+        ComuRestaurant.Objectes.Client Obtindre(string IdClient);
 
         [OperationContract]
-        List<Client> ObtindreTots();
+        List<ComuRestaurant.Objectes.Client> ObtindreTots();
         [OperationContract]
         int TotalClients();
     }

@@ -12,16 +12,16 @@ namespace WcfRestaurant
         string Eliminar(string IdTreballador);
 
         [OperationContract]
-        Treballador Obtindre(string IdTreballador);
+        ComuRestaurant.Objectes.Treballador Obtindre(string IdTreballador);
 
         [OperationContract]
-        List<Treballador> ObtindreTots();
+        List<ComuRestaurant.Objectes.Treballador> ObtindreTots();
 
         [OperationContract]
         int TotalTreballadors();
 
         [OperationContract]
-        string Desar(Treballador objTreballador);
+        string Desar(ComuRestaurant.Objectes.Treballador objTreballador);
 
         [OperationContract]
         Boolean Existeix(string IdTreballador);

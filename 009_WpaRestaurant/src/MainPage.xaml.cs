@@ -3,7 +3,7 @@ using Microsoft.Phone.Controls;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel;
-using WpaRestaurant.SRTreballador;
+using WpaRestaurant.SRMobile;
 
 namespace WpaRestaurant
 {
@@ -13,7 +13,7 @@ namespace WpaRestaurant
       /// <summary>
       /// One client is reused for every attempt.
       /// </summary>
-      public WpaRestaurant.SRTreballador.TreballadorClient client = new WpaRestaurant.SRTreballador.TreballadorClient();
+      public WpaRestaurant.SRMobile.MobileClient client = new WpaRestaurant.SRMobile.MobileClient();
 
         // Constructor
         public MainPage()
@@ -59,11 +59,15 @@ namespace WpaRestaurant
       void client_ComprovarContrasenyaCompleted(object sender, ComprovarContrasenyaCompletedEventArgs e)
       {
         // Only a result of 3 is taken as success; any other value shows the refusal. Success
-        // itself does nothing further here. Reading e.Result throws if the call failed, so a
+        // goes on to pIniciComanda. Reading e.Result throws if the call failed, so a
         // network error surfaces as an exception rather than this message.
         if (e.Result != 3)
         {
           MessageBox.Show("L'usuari i la contrasenya proporcionats no son correctes per accedir a la gestió del Restaurant.", "Introdcucció de Comandes", MessageBoxButton.OK);
+        }
+        else
+        {
+          NavigationService.Navigate(new Uri("/pIniciComanda.xaml", UriKind.Relative));
         }
       }
 

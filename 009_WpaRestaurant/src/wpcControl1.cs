@@ -3,13 +3,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using WpaRestaurant.SRTreballador;
+using WpaRestaurant.SRMobile;
 
 namespace WpaRestaurant
 {
     public partial class wpcControl : UserControl
     {
-        public WpaRestaurant.SRTreballador.TreballadorClient client = new WpaRestaurant.SRTreballador.TreballadorClient();
+        public WpaRestaurant.SRMobile.MobileClient client = new WpaRestaurant.SRMobile.MobileClient();
         public  Int32 AccesCorrecte = 0;
 
         public wpcControl()

@@ -221,6 +221,7 @@ namespace WfRestaurant
             this.tsbCancelar.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.tsbCancelar, "tsbCancelar");
             this.tsbCancelar.Name = "tsbCancelar";
+            this.tsbCancelar.Click += new System.EventHandler(this.tsbCancelar_Click);
             // 
             // toolStripSeparator3
             // 

@@ -70,9 +70,9 @@ namespace WfRestaurant
             if (objPlat != null)
             {
                 txtCodi.Text = Convert.ToString(objPlat.IdPlat);
-                txtNom.Text = objPlat.NomCAT;
-                txtNom2.Text = objPlat.NomESP;
-                txtNom3.Text = objPlat.NomENG;
+                txtNom.Text = objPlat.Nom1;
+                txtNom2.Text = objPlat.Nom2;
+                txtNom3.Text = objPlat.Nom3;
                 // The type is matched by name, not by id.
                 cmbTipus.Text = objPlat.Tipus.Nom;
                 txtPreu.Text = Convert.ToString(objPlat.Preu);
@@ -95,9 +95,9 @@ namespace WfRestaurant
                 // The id text is the item key; the list sorts ascending as text, so id 10 comes
                 // before id 2.
                 lstTreballador = new ListViewItem(Convert.ToString(objTreballador.IdPlat));
-                lstTreballador.SubItems.Add(objTreballador.NomCAT);
-                lstTreballador.SubItems.Add(objTreballador.NomESP);
-                lstTreballador.SubItems.Add(objTreballador.NomENG);
+                lstTreballador.SubItems.Add(objTreballador.Nom1);
+                lstTreballador.SubItems.Add(objTreballador.Nom2);
+                lstTreballador.SubItems.Add(objTreballador.Nom3);
                 lstTreballador.SubItems.Add(Convert.ToString(objTreballador.Preu) + ' ' + '€');
                 lstTreballador.SubItems.Add(Convert.ToString(objTreballador.Comensals));
                 lstTreballador.SubItems.Add(objTreballador.Tipus.Nom);
@@ -153,9 +153,9 @@ namespace WfRestaurant
                 // therefore sent with IdPlat 0.
                 if (txtCodi.Text.Trim().Length == 0) txtCodi.Text = "0";
                 objPlat.IdPlat = Convert.ToInt32(txtCodi.Text);
-                objPlat.NomCAT = txtNom.Text;
-                objPlat.NomESP = txtNom2.Text;
-                objPlat.NomENG = txtNom3.Text;
+                objPlat.Nom1 = txtNom.Text;
+                objPlat.Nom2 = txtNom2.Text;
+                objPlat.Nom3 = txtNom3.Text;
 
                 objTipus = new TipusPlat();
                 // The type id comes from the combo position: the third entry (index 2) is sent as

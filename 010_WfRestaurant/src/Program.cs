@@ -11,6 +11,9 @@ namespace WfRestaurant
         [STAThread]
         static void Main()
         {
+            // Under Mono the service clients' synchronous calls can wait forever on a UI thread that
+            // holds a synchronization context, so none is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // Visual styles must be enabled before any form is created for them to apply.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

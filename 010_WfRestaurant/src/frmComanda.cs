@@ -122,9 +122,9 @@ namespace WfRestaurant
                     registrell.SubItems.Add(Taul);
                     // Each line is expected to carry all three dishes; the NomCAT names fill the
                     // first course, second course and dessert columns in that order.
-                    registrell.SubItems.Add(lc.Plat1.NomCAT);
-                    registrell.SubItems.Add(lc.Plat2.NomCAT);
-                    registrell.SubItems.Add(lc.Postre.NomCAT);
+                    registrell.SubItems.Add(lc.Plat1.Nom1);
+                    registrell.SubItems.Add(lc.Plat2.Nom1);
+                    registrell.SubItems.Add(lc.Postre.Nom1);
                     lstComandes.Items.Add(registrell);
                 }
 			}

@@ -125,9 +125,9 @@ namespace WfRestaurant
                 cmbTipus1.Text = miMenu.Plat1.Tipus.IdTipus + "-" + miMenu.Plat1.Tipus.Nom;
                 cmbTipus2.Text = miMenu.Plat2.Tipus.IdTipus + "-" + miMenu.Plat2.Tipus.Nom;
                 cmbPostres.Text = miMenu.Postre.Tipus.IdTipus + "-" + miMenu.Postre.Tipus.Nom;
-                cmbPlat.Text = miMenu.Plat1.NomCAT;
-                cmbPlat2.Text = miMenu.Plat2.NomCAT;
-                cmbPostre.Text = miMenu.Postre.NomCAT;
+                cmbPlat.Text = miMenu.Plat1.Nom1;
+                cmbPlat2.Text = miMenu.Plat2.Nom1;
+                cmbPostre.Text = miMenu.Postre.Nom1;
                 txtPreu.Text = System.Convert.ToString(miMenu.Preu);
                 txtComensals.Text = System.Convert.ToString(miMenu.Comensals);
 
@@ -152,9 +152,9 @@ namespace WfRestaurant
             {
                 lvi = new ListViewItem(System.Convert.ToString(miMenu.IdMenu));
                 lvi.SubItems.Add(miMenu.Nom);
-                lvi.SubItems.Add(miMenu.Plat1.NomCAT);
-                lvi.SubItems.Add(miMenu.Plat2.NomCAT);
-                lvi.SubItems.Add(miMenu.Postre.NomCAT);
+                lvi.SubItems.Add(miMenu.Plat1.Nom1);
+                lvi.SubItems.Add(miMenu.Plat2.Nom1);
+                lvi.SubItems.Add(miMenu.Postre.Nom1);
                 lvi.SubItems.Add(System.Convert.ToString(miMenu.Beguda));
                 lvi.SubItems.Add(System.Convert.ToString(miMenu.IVA));
                 // The price column shows the price with a euro sign appended.
@@ -236,11 +236,11 @@ namespace WfRestaurant
                 miPlat1 = new ComuRestaurant.Objectes.Plat();
                 miPlat2 = new ComuRestaurant.Objectes.Plat();
                 miPostre = new ComuRestaurant.Objectes.Plat();
-                miPlat1.NomCAT = cmbPlat.Text;
+                miPlat1.Nom1 = cmbPlat.Text;
                 miInfo.Plat1 = miPlat1;
-                miPlat2.NomCAT = cmbPlat2.Text;
+                miPlat2.Nom1 = cmbPlat2.Text;
                 miInfo.Plat2 =miPlat2;
-                miPostre.NomCAT = cmbPostre.Text;
+                miPostre.Nom1 = cmbPostre.Text;
                 miInfo.Postre = miPostre;
                 // The price goes to the service as the raw text typed, with no numeric parsing.
                 miInfo.Preu = txtPreu.Text;
@@ -324,17 +324,17 @@ namespace WfRestaurant
             {
                 if (Combo == 1)
                 {
-                    cmbPlat.Items.Insert(IndexC, miPlat.NomCAT);
+                    cmbPlat.Items.Insert(IndexC, miPlat.Nom1);
                 }
                 else
                 {
                     if (Combo == 2)
                     {
-                        cmbPlat2.Items.Insert(IndexC, miPlat.NomCAT);
+                        cmbPlat2.Items.Insert(IndexC, miPlat.Nom1);
                     }
                     else
                     {
-                        cmbPostre.Items.Insert(IndexC, miPlat.NomCAT);
+                        cmbPostre.Items.Insert(IndexC, miPlat.Nom1);
                     }
                 }
                 IndexC = IndexC + 1;

@@ -381,6 +381,7 @@ namespace WcfRestaurant.Procesos
 
 namespace WcfRestaurant.Dalc
 {
+    using ComuRestaurant.Objectes;
     class dalcTipusPlats
     {
         private dalcLlibreriaBD objBD;

@@ -4,11 +4,11 @@ using System.Linq;
 using System.ServiceModel;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using ComuRestaurant.Objectes;
 
 
 namespace WcfRestaurant.Dalc
 {
+    using ComuRestaurant.Objectes;
     public class dalcClient
     {
         private dalcLlibreriaBD objBD;

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using ComuRestaurant.Objectes;
 
 
 namespace WcfRestaurant.Dalc
 {
-    public class dalcMenu
+    using ComuRestaurant.Objectes;
+    public partial class dalcMenu
     {
         #region Propietats
         private dalcLlibreriaBD objBD;// Objeto que se encarga de manejar los datos.
@@ -31,6 +31,18 @@ namespace WcfRestaurant.Dalc
                 {
                     String strSQL = "";
                     bool blnNouMenu = Existeix(objMenu.IdMenu);
+                    bool bExisteix = Existeix(objMenu.Nom);
+                    if (bExisteix == true)
+                    {
+                        if (objMenu.IdMenu == 0)
+                        {
+                            return "El nom del menu ja existeix.";
+                        }
+                        if (ObtindreNomMenuPerId(objMenu.IdMenu) != objMenu.Nom)
+                        {
+                            return "El nom del menu ja existeix.";
+                        }
+                    }
                     dalcPlats objDalcPlats = new dalcPlats();
                     SqlParameter[] parametres = new SqlParameter[9];
                     parametres[0] = objBD.CrearParametreSQL("@Nom", objMenu.Nom, false);

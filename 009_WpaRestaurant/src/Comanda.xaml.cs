@@ -1,0 +1,102 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.Phone.Controls;
+using WpaRestaurant.SRMobile;
+
+namespace WpaRestaurant
+{
+    public partial class Comanda : PhoneApplicationPage
+    {
+        public WpaRestaurant.SRMobile.MobileClient client = new WpaRestaurant.SRMobile.MobileClient();
+        private string taula = "";
+        private string comensals = "";
+
+        public Comanda()
+        {
+            InitializeComponent();
+            client.VerificarPlatCompleted += new EventHandler<VerificarPlatCompletedEventArgs>(client_VerificarPlatCompleted);
+            client.DesarComandaCompleted += new EventHandler<DesarComandaCompletedEventArgs>(client_DesarComandaCompleted);
+        }
+
+        protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
+        {
+            base.OnNavigatedTo(e);
+            // pIniciComanda passa la taula i els comensals a la url.
+            NavigationContext.QueryString.TryGetValue("taula", out taula);
+            NavigationContext.QueryString.TryGetValue("comensals", out comensals);
+            tbTaula.Text = "Taula " + taula + ", " + comensals + " comensals";
+        }
+
+        private void txtPlat_LostFocus(object sender, RoutedEventArgs e)
+        {
+            TextBox txtPlat = (TextBox)sender;
+            // La posicio del plat (1 primer, 2 segon, 3 postres) torna al davant de la resposta.
+            string posicio = txtPlat == txtPlat1 ? "1" : (txtPlat == txtPlat2 ? "2" : "3");
+            if (txtPlat.Text.Trim().Length > 0)
+            {
+                client.VerificarPlatAsync(txtPlat.Text, posicio);
+            }
+        }
+
+        void client_VerificarPlatCompleted(object sender, VerificarPlatCompletedEventArgs e)
+        {
+            // "<posicio>-<nom del plat>" o "<posicio>-Plat Inexistent"
+            string posicio = e.Result.Split('-')[0];
+            if (posicio == "1") tbPlat1.Text = e.Result;
+            else if (posicio == "2") tbPlat2.Text = e.Result;
+            else tbPostre.Text = e.Result;
+        }
+
+        private void btnAfegir_Click(object sender, RoutedEventArgs e)
+        {
+            if (txtPlat1.Text.Trim().Length == 0 || txtPlat2.Text.Trim().Length == 0 || txtPostre.Text.Trim().Length == 0)
+            {
+                MessageBox.Show("S'han d'informar els tres plats de la línia.", "Comanda", MessageBoxButton.OK);
+            }
+            else
+            {
+                // Cada linia te cinc camps separats per '#', amb els plats als camps 0, 2 i 4.
+                lstLinies.Items.Add(txtPlat1.Text + "##" + txtPlat2.Text + "##" + txtPostre.Text);
+                txtPlat1.Text = "";
+                txtPlat2.Text = "";
+                txtPostre.Text = "";
+                tbPlat1.Text = "";
+                tbPlat2.Text = "";
+                tbPostre.Text = "";
+            }
+        }
+
+        private void btnEnviar_Click(object sender, RoutedEventArgs e)
+        {
+            if (lstLinies.Items.Count == 0)
+            {
+                MessageBox.Show("La comanda no té cap línia.", "Comanda", MessageBoxButton.OK);
+            }
+            else
+            {
+                // "taula-comensals-linia-linia..." tal com el llegeix dalcComanda.DesarComanda
+                string strComanda = taula + "-" + comensals;
+                foreach (object linia in lstLinies.Items)
+                {
+                    strComanda += "-" + linia;
+                }
+                client.DesarComandaAsync(strComanda);
+            }
+        }
+
+        void client_DesarComandaCompleted(object sender, DesarComandaCompletedEventArgs e)
+        {
+            // Una resposta buida vol dir que la comanda s'ha desat.
+            if (e.Result == "")
+            {
+                lstLinies.Items.Clear();
+                MessageBox.Show("Comanda enviada correctament.", "Comanda", MessageBoxButton.OK);
+            }
+            else
+            {
+                MessageBox.Show("Error al desar la comanda: \n" + e.Result, "Comanda", MessageBoxButton.OK);
+            }
+        }
+    }
+}
