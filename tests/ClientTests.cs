@@ -1,0 +1,164 @@
+using System.Linq;
+using System.Windows.Forms;
+using ComuRestaurant.Objectes;
+using WfRestaurant;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The desktop forms against the services, under Xvfb. Paths that end in a MessageBox are
+    /// left out, as it waits for a click.
+    /// </summary>
+    [Collection("Restaurant")]
+    public class ClientTests
+    {
+        private static void Clic(object objForm, string strBoto)
+        {
+            Servei.Camp<ToolStripButton>(objForm, strBoto).PerformClick();
+        }
+
+        private static void Escriu(object objForm, string strCamp, string strText)
+        {
+            Servei.Camp<Control>(objForm, strCamp).Text = strText;
+        }
+
+        private static string[] Files(object objForm, string strLlista, int intColumna)
+        {
+            return Servei.Camp<ListView>(objForm, strLlista).Items.Cast<ListViewItem>().Select(i => i.SubItems[intColumna].Text).ToArray();
+        }
+
+        [Fact]
+        public void W0_Login_DonaElRol()
+        {
+            using (frmLogin frm = new frmLogin())
+            {
+                frm.Show();
+                Escriu(frm, "txtUsuari", "admin");
+                Escriu(frm, "mtbPassword", "admin");
+                Servei.Camp<Button>(frm, "btnEntrar").PerformClick();
+                Assert.Equal(1, frm.AccesCorrecte);
+            }
+        }
+
+        [Fact]
+        public void W1_Treballadors_Desar()
+        {
+            using (frmTreballadors frm = new frmTreballadors())
+            {
+                frm.Show();
+                Clic(frm, "tsbNou");
+                Escriu(frm, "txtCodi", "pere");
+                Escriu(frm, "txtNom", "Pere");
+                Escriu(frm, "txtCognom1", "Roca");
+                Servei.Camp<ComboBox>(frm, "cmbRol").SelectedIndex = 1;
+                Clic(frm, "tsbGuardar");
+                Assert.Contains("Pere", Files(frm, "lstTreballadors", 1));
+                Assert.Equal(2, frm.client.Obtindre("pere").IdRol.IdRol);
+            }
+        }
+
+        [Fact]
+        public void W1_InputBox_RespostaNomesAmbAcceptar()
+        {
+            using (frmInputBox frm = new frmInputBox())
+            {
+                frm.Show();
+                Escriu(frm, "txtResposta", "nova");
+                Servei.Camp<Button>(frm, "btnAcceptar").PerformClick();
+                Assert.Equal("nova", frm.Resposta);
+            }
+            using (frmInputBox frm = new frmInputBox())
+            {
+                frm.Show();
+                Escriu(frm, "txtResposta", "nova");
+                Servei.Camp<Button>(frm, "btnCancelar").PerformClick();
+                Assert.Equal("", frm.Resposta);
+            }
+        }
+
+        [Fact]
+        public void W2_Plats_DesarICancellar()
+        {
+            using (frmPlats frm = new frmPlats())
+            {
+                frm.Show();
+                Clic(frm, "tsbNou");
+                Escriu(frm, "txtNom", "Fideua");
+                Escriu(frm, "txtPreu", "11");
+                Escriu(frm, "txtComensals", "2");
+                Servei.Camp<ComboBox>(frm, "cmbTipus").SelectedIndex = 1;
+                Clic(frm, "tsbDesar");
+                Assert.Contains("Fideua", Files(frm, "lstPlats", 1));
+                Plat objPlat = frm.client.ObtindreTots().Single(p => p.Nom1 == "Fideua");
+                Assert.Equal("Segons", objPlat.Tipus.Nom);
+
+                // Cancel reloads the stored dish over the edits.
+                Servei.Camp<ListView>(frm, "lstPlats").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "Fideua").Selected = true;
+                Escriu(frm, "txtNom", "Fideua negra");
+                Clic(frm, "tsbCancelar");
+                Assert.Equal("Fideua", Servei.Camp<TextBox>(frm, "txtNom").Text);
+            }
+        }
+
+        [Fact]
+        public void W3_Menu_DesarAmbPlatsPerTipus()
+        {
+            foreach (string[] plat in new[] { new[] { "Gaspatxo", "Primers" }, new[] { "Rap", "Segons" }, new[] { "Pijama", "Postres" } })
+            {
+                Plat objPlat = new Plat();
+                objPlat.Nom1 = plat[0];
+                objPlat.Preu = "5";
+                objPlat.Tipus = new TipusPlat();
+                objPlat.Tipus.Nom = plat[1];
+                new WfRestaurant.SRPlat.PlatsClient().Desar(objPlat);
+            }
+            using (frmMenu frm = new frmMenu())
+            {
+                frm.Show();
+                Escriu(frm, "txtNom", "Estiu");
+                Servei.Camp<ComboBox>(frm, "cmbTipus1").SelectedIndex = 0;
+                Servei.Camp<ComboBox>(frm, "cmbTipus2").SelectedIndex = 1;
+                Servei.Camp<ComboBox>(frm, "cmbPostres").SelectedIndex = 2;
+                Servei.Camp<ComboBox>(frm, "cmbPlat").SelectedItem = "Gaspatxo";
+                Servei.Camp<ComboBox>(frm, "cmbPlat2").SelectedItem = "Rap";
+                Servei.Camp<ComboBox>(frm, "cmbPostre").SelectedItem = "Pijama";
+                Escriu(frm, "txtPreu", "15");
+                Escriu(frm, "txtComensals", "1");
+                Clic(frm, "tsbGuardar");
+                Assert.Contains("Estiu", Files(frm, "lstMenu", 1));
+                ComuRestaurant.Objectes.Menu objMenu = frm.client.ObtindreTots().Single(m => m.Nom == "Estiu");
+                Assert.Equal("Rap", objMenu.Plat2.Nom1);
+                Assert.Equal("Pijama", objMenu.Postre.Nom1);
+            }
+        }
+
+        [Fact]
+        public void W4_Comandes_LineaServida()
+        {
+            Plat objPlat = new Plat();
+            objPlat.Nom1 = "Coca";
+            objPlat.Preu = "3";
+            objPlat.Tipus = new TipusPlat();
+            objPlat.Tipus.Nom = "Postres";
+            WfRestaurant.SRPlat.PlatsClient clientPlats = new WfRestaurant.SRPlat.PlatsClient();
+            clientPlats.Desar(objPlat);
+            string strPlat = clientPlats.ObtindreTots().Single(p => p.Nom1 == "Coca").IdPlat.ToString();
+            string strLinia = strPlat + "##" + strPlat + "##" + strPlat;
+            WfRestaurant.SRComandes.ComandesClient client = new WfRestaurant.SRComandes.ComandesClient();
+            Assert.Equal("", client.DesarComanda("21-3-" + strLinia + "-" + strLinia));
+            string strId = client.ObtindreTots().Single(c => c.Taula == 21).IdComanda.ToString();
+            using (frmComanda frm = new frmComanda())
+            {
+                frm.Show();
+                ListViewItem[] arrFiles = Servei.Camp<ListView>(frm, "lstComandes").Items.Cast<ListViewItem>().Where(i => i.Text.StartsWith(strId + "-")).ToArray();
+                Assert.Equal(2, arrFiles.Length);
+                arrFiles[0].Selected = true;
+                Assert.Equal("21", Servei.Camp<TextBox>(frm, "txtTaula").Text);
+                Clic(frm, "tsbServida");
+                Assert.Single(Servei.Camp<ListView>(frm, "lstComandes").Items.Cast<ListViewItem>().Where(i => i.Text.StartsWith(strId + "-")));
+            }
+            Assert.Single(client.ObtindreLiniesPerComanda(strId));
+        }
+    }
+}
