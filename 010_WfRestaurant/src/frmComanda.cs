@@ -120,7 +120,7 @@ namespace WfRestaurant
                 {
                     ListViewItem registrell = new ListViewItem(IdComan + "-" + Convert.ToString(lc.IdLineaComanda));
                     registrell.SubItems.Add(Taul);
-                    // Each line is expected to carry all three dishes; the NomCAT names fill the
+                    // Each line is expected to carry all three dishes; the Nom1 names fill the
                     // first course, second course and dessert columns in that order.
                     registrell.SubItems.Add(lc.Plat1.Nom1);
                     registrell.SubItems.Add(lc.Plat2.Nom1);
