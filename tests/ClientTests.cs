@@ -104,15 +104,9 @@ namespace Tests
         [Fact]
         public void W3_Menu_DesarAmbPlatsPerTipus()
         {
-            foreach (string[] plat in new[] { new[] { "Gaspatxo", "Primers" }, new[] { "Rap", "Segons" }, new[] { "Pijama", "Postres" } })
-            {
-                Plat objPlat = new Plat();
-                objPlat.Nom1 = plat[0];
-                objPlat.Preu = "5";
-                objPlat.Tipus = new TipusPlat();
-                objPlat.Tipus.Nom = plat[1];
-                new WfRestaurant.SRPlat.PlatsClient().Desar(objPlat);
-            }
+            ServeiTests.DesarPlat("Gaspatxo", "Primers");
+            ServeiTests.DesarPlat("Rap", "Segons");
+            ServeiTests.DesarPlat("Pijama", "Postres");
             using (frmMenu frm = new frmMenu())
             {
                 frm.Show();
@@ -136,14 +130,7 @@ namespace Tests
         [Fact]
         public void W4_Comandes_LineaServida()
         {
-            Plat objPlat = new Plat();
-            objPlat.Nom1 = "Coca";
-            objPlat.Preu = "3";
-            objPlat.Tipus = new TipusPlat();
-            objPlat.Tipus.Nom = "Postres";
-            WfRestaurant.SRPlat.PlatsClient clientPlats = new WfRestaurant.SRPlat.PlatsClient();
-            clientPlats.Desar(objPlat);
-            string strPlat = clientPlats.ObtindreTots().Single(p => p.Nom1 == "Coca").IdPlat.ToString();
+            string strPlat = ServeiTests.DesarPlat("Coca", "Postres").ToString();
             string strLinia = strPlat + "##" + strPlat + "##" + strPlat;
             WfRestaurant.SRComandes.ComandesClient client = new WfRestaurant.SRComandes.ComandesClient();
             Assert.Equal("", client.DesarComanda("21-3-" + strLinia + "-" + strLinia));
