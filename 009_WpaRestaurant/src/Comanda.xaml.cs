@@ -33,6 +33,8 @@ namespace WpaRestaurant
             TextBox txtPlat = (TextBox)sender;
             // La posicio del plat (1 primer, 2 segon, 3 postres) torna al davant de la resposta.
             string posicio = txtPlat == txtPlat1 ? "1" : (txtPlat == txtPlat2 ? "2" : "3");
+            // La resposta anterior ja no val per al plat canviat.
+            (txtPlat == txtPlat1 ? tbPlat1 : (txtPlat == txtPlat2 ? tbPlat2 : tbPostre)).Text = "";
             if (txtPlat.Text.Trim().Length > 0)
             {
                 client.VerificarPlatAsync(txtPlat.Text, posicio);
@@ -54,6 +56,10 @@ namespace WpaRestaurant
             {
                 MessageBox.Show("S'han d'informar els tres plats de la línia.", "Comanda", MessageBoxButton.OK);
             }
+            else if (!PlatVerificat(tbPlat1) || !PlatVerificat(tbPlat2) || !PlatVerificat(tbPostre))
+            {
+                MessageBox.Show("Algun plat de la línia no existeix o encara no s'ha verificat.", "Comanda", MessageBoxButton.OK);
+            }
             else
             {
                 // Cada linia te cinc camps separats per '#', amb els plats als camps 0, 2 i 4.
@@ -65,6 +71,12 @@ namespace WpaRestaurant
                 tbPlat2.Text = "";
                 tbPostre.Text = "";
             }
+        }
+
+        // Sense resposta de VerificarPlat, o amb "<posicio>-Plat Inexistent", el plat no val.
+        private bool PlatVerificat(TextBlock tbPlat)
+        {
+            return tbPlat.Text != "" && !tbPlat.Text.EndsWith("-Plat Inexistent");
         }
 
         private void btnEnviar_Click(object sender, RoutedEventArgs e)
