@@ -68,7 +68,7 @@ namespace WcfRestaurant.Dalc
             objParametres = new SqlParameter[1];
             objParametres[0] = objBD.CrearParametreSQL("@IdComanda", IdComanda, false);
             // Executem la sentencia en la base de dades
-            resultatExecucio = objBD.ExecutarSentencia(strSql, objParametres);
+            resultatExecucio += objBD.ExecutarSentencia(strSql, objParametres);
             return resultatExecucio;
         }
         public List<Comanda> ObtindreTots()
@@ -100,7 +100,7 @@ namespace WcfRestaurant.Dalc
 
         public int TotalComandes()
         {
-            string strSql = "SELECT Count(C.IdComanda) As Total FROM Comandes C INNER JOIN LiniesComanda LC ON (LC.IdComanda=C.IdComanda) WHERE LC.Servida=0 GROUP BY C.IdComanda ORDER BY C.IdComanda";
+            string strSql = "SELECT Count(DISTINCT C.IdComanda) As Total FROM Comandes C INNER JOIN LiniesComanda LC ON (LC.IdComanda=C.IdComanda) WHERE LC.Servida=0";
             DataSet DSbd = objBD.GenerarSelect(strSql);
             if (DSbd.Tables[0].Rows.Count > 0)
             {
@@ -522,8 +522,8 @@ namespace WcfRestaurant.Dalc
             //Declaracio de variables
 
 
-            string strSql = "SELECT * FROM TipusPlats WHERE Nom = " + objBD.VtoSQL(Nom);
-            DataSet DSbd = objBD.GenerarSelect(strSql);
+            string strSql = "SELECT * FROM TipusPlats WHERE Nom = @Nom";
+            DataSet DSbd = objBD.GenerarSelect(strSql, new SqlParameter[] { objBD.CrearParametreConsulta("@Nom", Nom) });
             if (DSbd.Tables[0].Rows.Count > 0)
             {
                 return true;

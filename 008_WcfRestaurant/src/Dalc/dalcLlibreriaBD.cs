@@ -80,6 +80,7 @@ namespace WcfRestaurant.Dalc
             catch (Exception e)
             {
                 strResultat = e.Message.ToString();
+                throw;
             }
             finally
             {
@@ -108,6 +109,7 @@ namespace WcfRestaurant.Dalc
             catch (Exception e)
             {
                 Console.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {

@@ -39,8 +39,8 @@ namespace WcfRestaurant.Dalc
             //Declaracio de variables
 
 
-            string strSql = "SELECT * FROM Menus WHERE Nom = " + objBD.VtoSQL(Nom);
-            DataSet DSbd = objBD.GenerarSelect(strSql);
+            string strSql = "SELECT * FROM Menus WHERE Nom = @Nom";
+            DataSet DSbd = objBD.GenerarSelect(strSql, new SqlParameter[] { objBD.CrearParametreConsulta("@Nom", Nom) });
             if (DSbd.Tables[0].Rows.Count > 0)
             {
                 return true;

@@ -39,7 +39,7 @@ namespace WcfRestaurant.Dalc
                         objPlat.Tipus.IdTipus = Convert.ToInt32(objDataset.Tables[0].Rows[0]["IdTipus"]);
                     }
                     SqlParameter[] parametres = new SqlParameter[7];
-                    parametres[0] = objBD.CrearParametreSQL("@IdPlat", objPlat.IdPlat, false);
+                    parametres[0] = objBD.CrearParametreSQL("@IdPlat", objPlat.IdPlat != 0 ? objPlat.IdPlat : ObtenirIdentificador(objPlat.Nom1), false);
                     parametres[1] = objBD.CrearParametreSQL("@Nom1", objPlat.Nom1, false);
                     parametres[2] = objBD.CrearParametreSQL("@Nom2", objPlat.Nom2, true);
                     parametres[3] = objBD.CrearParametreSQL("@Nom3", objPlat.Nom3, true);                    

@@ -71,9 +71,9 @@ namespace WcfRestaurant.Dalc
 
             if (IdTreballador.Trim().Length > 0)
             {
-                strSql = "SELECT IdTreballador,Nom,Cognom1,Cognom2,IdRol FROM Treballadors WHERE IdTreballador = " + objBD.VtoSQL(IdTreballador);
+                strSql = "SELECT IdTreballador,Nom,Cognom1,Cognom2,IdRol FROM Treballadors WHERE IdTreballador = @IdTreballador";
 
-                DSbd = objBD.GenerarSelect(strSql);
+                DSbd = objBD.GenerarSelect(strSql, new SqlParameter[] { objBD.CrearParametreConsulta("@IdTreballador", IdTreballador) });
                 if (!(DSbd.Tables[0].Rows.Count <= 0))
                 {
                     objTreballador = new Treballador();
@@ -112,8 +112,8 @@ namespace WcfRestaurant.Dalc
             //Declaracio de variables
 
 
-            string strSql = "SELECT IdTreballador FROM Treballadors WHERE IdTreballador = " + objBD.VtoSQL(IdTreballador);
-            DataSet DSbd = objBD.GenerarSelect(strSql);
+            string strSql = "SELECT IdTreballador FROM Treballadors WHERE IdTreballador = @IdTreballador";
+            DataSet DSbd = objBD.GenerarSelect(strSql, new SqlParameter[] { objBD.CrearParametreConsulta("@IdTreballador", IdTreballador) });
             if (DSbd.Tables[0].Rows.Count > 0)
             {
                 return true;
@@ -133,9 +133,9 @@ namespace WcfRestaurant.Dalc
         public int ComprovarContrasenya(string IdTreballador, string strContrasenya)
         {
 
-            string strSql = "SELECT IdRol FROM Treballadors WHERE IdTreballador = " + objBD.VtoSQL(IdTreballador);
-            strSql = strSql + " AND contrasenya = " + objBD.VtoSQL(strContrasenya);
-            DataSet DSbd = objBD.GenerarSelect(strSql);
+            string strSql = "SELECT IdRol FROM Treballadors WHERE IdTreballador = @IdTreballador";
+            strSql = strSql + " AND contrasenya = @contrasenya";
+            DataSet DSbd = objBD.GenerarSelect(strSql, new SqlParameter[] { objBD.CrearParametreConsulta("@IdTreballador", IdTreballador), objBD.CrearParametreConsulta("@contrasenya", strContrasenya) });
             if (DSbd.Tables[0].Rows.Count == 0)
             {
                 return 0;
