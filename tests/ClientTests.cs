@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using ComuRestaurant.Objectes;
@@ -7,8 +8,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The desktop forms against the services, under Xvfb. Paths that end in a MessageBox are
-    /// left out, as it waits for a click.
+    /// The desktop forms against the services, under Xvfb. A path that ends in a MessageBox goes
+    /// through Missatge, which closes it.
     /// </summary>
     [Collection("Restaurant")]
     public class ClientTests
@@ -26,6 +27,28 @@ namespace Tests
         private static string[] Files(object objForm, string strLlista, int intColumna)
         {
             return Servei.Camp<ListView>(objForm, strLlista).Items.Cast<ListViewItem>().Select(i => i.SubItems[intColumna].Text).ToArray();
+        }
+
+        /// <summary>Runs the action, closes the MessageBox it shows and gives back its caption, or null.</summary>
+        private static string Missatge(Action accio)
+        {
+            string strTitol = null;
+            using (Timer tm = new Timer())
+            {
+                tm.Interval = 200;
+                tm.Tick += (s, e) =>
+                {
+                    Form frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (frm != null)
+                    {
+                        strTitol = frm.Text;
+                        frm.Close();
+                    }
+                };
+                tm.Start();
+                accio();
+            }
+            return strTitol;
         }
 
         [Fact]
@@ -98,6 +121,16 @@ namespace Tests
                 Escriu(frm, "txtNom", "Fideua negra");
                 Clic(frm, "tsbCancelar");
                 Assert.Equal("Fideua", Servei.Camp<TextBox>(frm, "txtNom").Text);
+
+                // A type not in the list, or diners that are not a number, are refused.
+                Clic(frm, "tsbNou");
+                Escriu(frm, "txtNom", "Fideua d'estiu");
+                Escriu(frm, "cmbTipus", "Entrants");
+                Assert.Equal("Validació valors introduits", Missatge(() => Clic(frm, "tsbDesar")));
+                Servei.Camp<ComboBox>(frm, "cmbTipus").SelectedIndex = 1;
+                Escriu(frm, "txtComensals", "dos");
+                Assert.Equal("Validació valors introduits", Missatge(() => Clic(frm, "tsbDesar")));
+                Assert.DoesNotContain(frm.client.ObtindreTots(), p => p.Nom1 == "Fideua d'estiu");
             }
         }
 
@@ -118,6 +151,8 @@ namespace Tests
                 Servei.Camp<ComboBox>(frm, "cmbPlat2").SelectedItem = "Rap";
                 Servei.Camp<ComboBox>(frm, "cmbPostre").SelectedItem = "Pijama";
                 Escriu(frm, "txtPreu", "15");
+                Escriu(frm, "txtComensals", "");
+                Assert.Equal("Validació valors introduits", Missatge(() => Clic(frm, "tsbGuardar")));
                 Escriu(frm, "txtComensals", "1");
                 Clic(frm, "tsbGuardar");
                 Assert.Contains("Estiu", Files(frm, "lstMenu", 1));
@@ -142,6 +177,8 @@ namespace Tests
                 Assert.Equal(2, arrFiles.Length);
                 arrFiles[0].Selected = true;
                 Assert.Equal("21", Servei.Camp<TextBox>(frm, "txtTaula").Text);
+                // The 5 s refresh keeps the line picked.
+                frm.GetType().GetMethod("tm1_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
                 Clic(frm, "tsbServida");
                 Assert.Single(Servei.Camp<ListView>(frm, "lstComandes").Items.Cast<ListViewItem>().Where(i => i.Text.StartsWith(strId + "-")));
             }

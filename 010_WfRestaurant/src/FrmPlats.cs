@@ -143,8 +143,10 @@ namespace WfRestaurant
             TipusPlat objTipus;
             if (txtNom.Text.Trim().Length == 0) Resultado = "El camp Nom es obligatori";
             // If both checks fail, this message overwrites the first, so only the type message
-            // shows.
-            if (cmbTipus.Text.Trim().Length == 0) Resultado = "El combo Tipus de Plat es obligatori";
+            // shows. The type must be one of the list's names.
+            if (!cmbTipus.Items.Contains(cmbTipus.Text)) Resultado = "El combo Tipus de Plat es obligatori";
+            int intComensals;
+            if (txtComensals.Text.Trim().Length > 0 && !Int32.TryParse(txtComensals.Text, out intComensals)) Resultado = "El camp Comensals ha de ser un número";
 
             if (Resultado == "")
             {
@@ -159,13 +161,12 @@ namespace WfRestaurant
 
                 objTipus = new TipusPlat();
                 // The type id comes from the combo position: the third entry (index 2) is sent as
-                // 3, and a typed name not in the list (index -1) as 0.
+                // 3; the service looks the type up by its name, which is one of the list's.
                 objTipus.IdTipus = (cmbTipus.SelectedIndex) + 1;
                 objTipus.Nom = cmbTipus.Text;
                 objPlat.Tipus = objTipus;
                 objPlat.Preu = txtPreu.Text;
-                // Empty diners become 0; other text must parse as an integer or Convert.ToInt32
-                // throws.
+                // Empty diners become 0; other text has been checked above as an integer.
                 objPlat.Comensals = txtComensals.Text.Trim().Length == 0 ? 0 : Convert.ToInt32(txtComensals.Text);
                 // An empty string from the service means success.
                 Resultado = client.Desar(objPlat);

@@ -98,9 +98,9 @@ namespace WfRestaurant
 
 		private void CarregarLlistaRegistres()
 		{
-			// The list is rebuilt from scratch on every call, including each timer tick, so the
-			// row selection is lost every five seconds while the detail boxes keep their last
-			// values.
+			// The list is rebuilt from scratch on every call, including each timer tick; the
+			// picked line is picked again when it is still pending.
+			string strSeleccionada = lstComandes.SelectedItems.Count > 0 ? lstComandes.SelectedItems[0].Text : "";
 			lstComandes.Items.Clear();
 
             int totalRegistres = client.TotalComandes();
@@ -126,6 +126,7 @@ namespace WfRestaurant
                     registrell.SubItems.Add(lc.Plat2.Nom1);
                     registrell.SubItems.Add(lc.Postre.Nom1);
                     lstComandes.Items.Add(registrell);
+                    if (registrell.Text == strSeleccionada) registrell.Selected = true;
                 }
 			}
 		}

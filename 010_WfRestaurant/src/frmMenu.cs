@@ -224,6 +224,8 @@ namespace WfRestaurant
             if (!(cmbPlat2.Text.Trim().Length > 0)) Error = "El combo del segon plat es obligatori";
             if (!(cmbPostre.Text.Trim().Length > 0)) Error = "El combo del postre es obligatori";
             if (!(txtPreu.Text.Trim().Length > 0)) Error = "El camp Preu es obligatori";
+            int intComensals;
+            if (!Int32.TryParse(txtComensals.Text, out intComensals)) Error = "El camp Comensals ha de ser un número";
 
             if (Error == "")
             {
@@ -244,8 +246,7 @@ namespace WfRestaurant
                 miInfo.Postre = miPostre;
                 // The price goes to the service as the raw text typed, with no numeric parsing.
                 miInfo.Preu = txtPreu.Text;
-                // Comensals is not checked above, so an empty or non-numeric value throws here
-                // instead of showing a validation message.
+                // Comensals has been checked above as a number.
                 miInfo.Comensals = System.Convert.ToInt32(txtComensals.Text);
                 miInfo.IVA = chkIVA.Checked;
                 miInfo.Beguda = chkBeguda.Checked;

@@ -153,11 +153,12 @@ namespace WfRestaurant
                 objTreballador.IdRol = rol;
 
                 resultat = client.Desar(objTreballador);
+                // The code is locked only once the service has stored the worker, so after a
+                // failed save the key can still be edited.
                 if (resultat != "")
                     MessageBox.Show("Error al guardar el registre: \n" + resultat, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // The code is locked even when the service returned an error message, so after a
-                // failed save the key can no longer be edited.
-                txtCodi.ReadOnly = true;
+                else
+                    txtCodi.ReadOnly = true;
 
                 CarregarLlistaRegistres();
             }
@@ -208,9 +209,8 @@ namespace WfRestaurant
                 // is sent.
                 if (contrasenya.Trim().Length > 0)
                 {
-                    // The service result is not read here, so the success message shows whenever a
-                    // non-empty password was sent.
-                    client.AssignarContrasenya(txtCodi.Text, contrasenya);
+                    // An error from the service is shown instead of the success message.
+                    resultat = client.AssignarContrasenya(txtCodi.Text, contrasenya);
                 }
                 else
                 {
