@@ -43,6 +43,12 @@ namespace WpaRestaurant
 
         void client_VerificarPlatCompleted(object sender, VerificarPlatCompletedEventArgs e)
         {
+            // Una crida fallida no dona resposta: el plat queda sense verificar.
+            if (e.Error != null)
+            {
+                MessageBox.Show("Error al verificar el plat: \n" + e.Error.Message, "Comanda", MessageBoxButton.OK);
+                return;
+            }
             // "<posicio>-<nom del plat>" o "<posicio>-Plat Inexistent"
             string posicio = e.Result.Split('-')[0];
             if (posicio == "1") tbPlat1.Text = e.Result;
@@ -99,8 +105,12 @@ namespace WpaRestaurant
 
         void client_DesarComandaCompleted(object sender, DesarComandaCompletedEventArgs e)
         {
-            // Una resposta buida vol dir que la comanda s'ha desat.
-            if (e.Result == "")
+            // Una resposta buida vol dir que la comanda s'ha desat; si la crida falla, les linies es queden.
+            if (e.Error != null)
+            {
+                MessageBox.Show("Error al desar la comanda: \n" + e.Error.Message, "Comanda", MessageBoxButton.OK);
+            }
+            else if (e.Result == "")
             {
                 lstLinies.Items.Clear();
                 MessageBox.Show("Comanda enviada correctament.", "Comanda", MessageBoxButton.OK);

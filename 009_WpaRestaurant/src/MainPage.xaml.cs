@@ -59,9 +59,12 @@ namespace WpaRestaurant
       void client_ComprovarContrasenyaCompleted(object sender, ComprovarContrasenyaCompletedEventArgs e)
       {
         // Only a result of 3 is taken as success; any other value shows the refusal. Success
-        // goes on to pIniciComanda. Reading e.Result throws if the call failed, so a
-        // network error surfaces as an exception rather than this message.
-        if (e.Result != 3)
+        // goes on to pIniciComanda. A failed call shows its error, as e.Result would throw.
+        if (e.Error != null)
+        {
+          MessageBox.Show("Error al comprovar l'usuari: \n" + e.Error.Message, "Introdcucció de Comandes", MessageBoxButton.OK);
+        }
+        else if (e.Result != 3)
         {
           MessageBox.Show("L'usuari i la contrasenya proporcionats no son correctes per accedir a la gestió del Restaurant.", "Introdcucció de Comandes", MessageBoxButton.OK);
         }

@@ -46,10 +46,19 @@ namespace WpaRestaurant
 
         private void client_ComprovarContrasenyaCompleted(object sender, ComprovarContrasenyaCompletedEventArgs e)
         {
-            // Only a result of 3 passes silently; any other value shows the rejection.
-            if (e.Result != 3)
+            // Only a result of 3 passes, and is kept in AccesCorrecte; any other value shows the
+            // rejection. A failed call shows its error, as e.Result would throw.
+            if (e.Error != null)
+            {
+                MessageBox.Show("Error al comprovar l'usuari: \n" + e.Error.Message, "Introdcucció de Comandes", MessageBoxButton.OK);
+            }
+            else if (e.Result != 3)
             {
                 MessageBox.Show("L'usuari i la contrasenya proporcionats no son correctes per accedir a la gestió del Restaurant.", "Introdcucció de Comandes", MessageBoxButton.OK);
+            }
+            else
+            {
+                AccesCorrecte = e.Result;
             }
         }
     }
