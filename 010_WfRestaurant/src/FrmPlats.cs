@@ -142,10 +142,10 @@ namespace WfRestaurant
             Plat objPlat;
             TipusPlat objTipus;
             if (txtNom.Text.Trim().Length == 0) Resultado = "El camp Nom es obligatori";
-            // If both checks fail, this message overwrites the first, so only the type message
-            // shows. The type must be one of the list's names.
+            // Each failing check overwrites the message, so only the last one shows. The type
+            // must be one of the list's names; empty diners stay 0.
             if (!cmbTipus.Items.Contains(cmbTipus.Text)) Resultado = "El combo Tipus de Plat es obligatori";
-            int intComensals;
+            int intComensals = 0;
             if (txtComensals.Text.Trim().Length > 0 && !Int32.TryParse(txtComensals.Text, out intComensals)) Resultado = "El camp Comensals ha de ser un número";
 
             if (Resultado == "")
@@ -166,8 +166,7 @@ namespace WfRestaurant
                 objTipus.Nom = cmbTipus.Text;
                 objPlat.Tipus = objTipus;
                 objPlat.Preu = txtPreu.Text;
-                // Empty diners become 0; other text has been checked above as an integer.
-                objPlat.Comensals = txtComensals.Text.Trim().Length == 0 ? 0 : Convert.ToInt32(txtComensals.Text);
+                objPlat.Comensals = intComensals;
                 // An empty string from the service means success.
                 Resultado = client.Desar(objPlat);
                 if (Resultado != "")

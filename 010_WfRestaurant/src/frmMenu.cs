@@ -246,8 +246,7 @@ namespace WfRestaurant
                 miInfo.Postre = miPostre;
                 // The price goes to the service as the raw text typed, with no numeric parsing.
                 miInfo.Preu = txtPreu.Text;
-                // Comensals has been checked above as a number.
-                miInfo.Comensals = System.Convert.ToInt32(txtComensals.Text);
+                miInfo.Comensals = intComensals;
                 miInfo.IVA = chkIVA.Checked;
                 miInfo.Beguda = chkBeguda.Checked;
                 Error = client.Desar(miInfo);
