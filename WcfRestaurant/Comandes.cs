@@ -9,49 +9,49 @@ namespace WcfRestaurant
     {
         public string Eliminar(string IdComanda)
         {
-            Dalc.dalcComanda objdalcLlibreriaBD = new Dalc.dalcComanda();
-            return objdalcLlibreriaBD.Eliminar(IdComanda);
+            Dalc.dalcComanda objdalcComanda = new Dalc.dalcComanda();
+            return objdalcComanda.Eliminar(IdComanda);
         }
         public Comanda Obtindre(string IdComanda)
         {
-            Dalc.dalcComanda objdalcLlibreriaBD = new Dalc.dalcComanda();
-            return objdalcLlibreriaBD.Obtindre(IdComanda);
+            Dalc.dalcComanda objdalcComanda = new Dalc.dalcComanda();
+            return objdalcComanda.Obtindre(IdComanda);
 
         }
         public List<Comanda> ObtindreTots()
         {
-            Dalc.dalcComanda objdalcLlibreriaBD = new Dalc.dalcComanda();
-            return objdalcLlibreriaBD.ObtindreTots();
+            Dalc.dalcComanda objdalcComanda = new Dalc.dalcComanda();
+            return objdalcComanda.ObtindreTots();
         }
         public int TotalComandes()
         {
-            Dalc.dalcComanda objdalcLlibreriaBD = new Dalc.dalcComanda();
-            return objdalcLlibreriaBD.TotalComandes();
+            Dalc.dalcComanda objdalcComanda = new Dalc.dalcComanda();
+            return objdalcComanda.TotalComandes();
         }
         public int TotalLiniesComandes()
         {
-            Dalc.dalcLiniesComada objdalcLlibreriaBD = new Dalc.dalcLiniesComada();
-            return objdalcLlibreriaBD.TotalLiniesComandes();
+            Dalc.dalcLiniesComanda objdalcLiniesComanda = new Dalc.dalcLiniesComanda();
+            return objdalcLiniesComanda.TotalLiniesComandes();
         }
         public int TotalLiniesComandesPerComanda(string IdComanda)
         {
-            Dalc.dalcLiniesComada objdalcLlibreriaBD = new Dalc.dalcLiniesComada();
-            return objdalcLlibreriaBD.TotalLiniesComandesPerComanda(IdComanda);
+            Dalc.dalcLiniesComanda objdalcLiniesComanda = new Dalc.dalcLiniesComanda();
+            return objdalcLiniesComanda.TotalLiniesComandesPerComanda(IdComanda);
         }
         public string EliminarLineaComanda(string IdLinea)
         {
-            Dalc.dalcLiniesComada objdalcLlibreriaBD = new Dalc.dalcLiniesComada();
-            return objdalcLlibreriaBD.EliminarLineaComanda(IdLinea);
+            Dalc.dalcLiniesComanda objdalcLiniesComanda = new Dalc.dalcLiniesComanda();
+            return objdalcLiniesComanda.EliminarLineaComanda(IdLinea);
         }
         public List<LineaComanda> ObtindreLiniesPerComanda(string IdComanda)
         {
-            Dalc.dalcLiniesComada objdalcLlibreriaBD = new Dalc.dalcLiniesComada();
-            return objdalcLlibreriaBD.ObtindreLiniesPerComanda(IdComanda);
+            Dalc.dalcLiniesComanda objdalcLiniesComanda = new Dalc.dalcLiniesComanda();
+            return objdalcLiniesComanda.ObtindreLiniesPerComanda(IdComanda);
         }
         public string LineaServida(string IdLinea)
         {
-            Dalc.dalcLiniesComada objdalcLiniesComada = new Dalc.dalcLiniesComada();
-            return objdalcLiniesComada.LineaServida(IdLinea);
+            Dalc.dalcLiniesComanda objdalcLiniesComanda = new Dalc.dalcLiniesComanda();
+            return objdalcLiniesComanda.LineaServida(IdLinea);
         }
         public string DesarComanda(string Comanda)
         {

@@ -9,24 +9,24 @@ namespace WcfRestaurant
     {
         public string Eliminar(string IdMenu)
         {
-            Dalc.dalcMenu objdalcLlibreriaBD = new Dalc.dalcMenu();
-            return objdalcLlibreriaBD.Eliminar(IdMenu);
+            Dalc.dalcMenu objdalcMenu = new Dalc.dalcMenu();
+            return objdalcMenu.Eliminar(IdMenu);
         }
         public ComuRestaurant.Objectes.Menu Obtindre(string IdMenu)
         {
-            Dalc.dalcMenu objdalcLlibreriaBD = new Dalc.dalcMenu();
-            return objdalcLlibreriaBD.Obtindre(IdMenu);
+            Dalc.dalcMenu objdalcMenu = new Dalc.dalcMenu();
+            return objdalcMenu.Obtindre(IdMenu);
 
         }
         public List<ComuRestaurant.Objectes.Menu> ObtindreTots()
         {
-            Dalc.dalcMenu objdalcLlibreriaBD = new Dalc.dalcMenu();
-            return objdalcLlibreriaBD.ObtindreTots();
+            Dalc.dalcMenu objdalcMenu = new Dalc.dalcMenu();
+            return objdalcMenu.ObtindreTots();
         }
         public int TotalMenus()
         {
-            Dalc.dalcMenu objdalcLlibreriaBD = new Dalc.dalcMenu();
-            return objdalcLlibreriaBD.TotalMenus();
+            Dalc.dalcMenu objdalcMenu = new Dalc.dalcMenu();
+            return objdalcMenu.TotalMenus();
         }
         public string Desar(ComuRestaurant.Objectes.Menu objMenu)
         {

@@ -16,9 +16,9 @@ namespace ComuRestaurant.Objectes
             colClients = new List<Client>();
         }
         /// <summary>
-        /// Despite its name it adds a Client; returns false if this instance is already present.
+        /// Adds a Client; returns false if this instance is already present.
         /// </summary>
-        public bool addTreballador(Client objClient)
+        public bool addClient(Client objClient)
         {
             if (Existe(objClient))
                 return false;
@@ -28,7 +28,7 @@ namespace ComuRestaurant.Objectes
                 return true;
             }
         }
-        public bool delTreballador(Client objClient)
+        public bool delClient(Client objClient)
         {
             if (Existe(objClient))
                 return colClients.Remove(objClient);

@@ -17,7 +17,7 @@ namespace ComuRestaurant.Objectes
         /// <summary>
         /// Returns false when this instance is already present, true once it is appended.
         /// </summary>
-        public bool addLineaComada(LineaComanda objLinea)
+        public bool addLineaComanda(LineaComanda objLinea)
         {
             if (Existeix(objLinea))
                 return false;

@@ -84,7 +84,7 @@ namespace WcfRestaurant.Dalc
                 objClient.Cognom2 = DSbd.Tables[0].Rows[int_index]["Cognom2"].ToString();
                 objClient.Mail = DSbd.Tables[0].Rows[int_index]["Mail"].ToString();
                 objClient.Telefon = DSbd.Tables[0].Rows[int_index]["Telefon"].ToString();
-                objClients.addTreballador(objClient);
+                objClients.addClient(objClient);
 
             }
             return objClients.getllista();

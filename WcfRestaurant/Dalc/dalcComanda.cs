@@ -24,9 +24,9 @@ namespace WcfRestaurant.Dalc
 
             string strSql = "";
             DataSet DSbd;
-            dalcLiniesComada dalcLine;
+            dalcLiniesComanda dalcLine;
 
-            Comanda objCOmanda = null;
+            Comanda objComanda = null;
 
             if (IdComanda.Trim().Length > 0)
             {
@@ -35,15 +35,15 @@ namespace WcfRestaurant.Dalc
                 DSbd = objBD.GenerarSelect(strSql);
                 if (!(DSbd.Tables[0].Rows.Count <= 0))
                 {
-                    objCOmanda = new Comanda();
-                    objCOmanda.IdComanda = Convert.ToInt32(DSbd.Tables[0].Rows[0]["IdComanda"]);
-                    objCOmanda.Taula = Convert.ToInt32(DSbd.Tables[0].Rows[0]["Taula"].ToString());
-                    objCOmanda.Comensals = Convert.ToInt32(DSbd.Tables[0].Rows[0]["Comensals"].ToString());
-                    dalcLine = new dalcLiniesComada();
-                    objCOmanda.LiniesComandes = (ICollection<LineaComanda>)dalcLine.ObtindreLiniesPerComanda(IdComanda);
+                    objComanda = new Comanda();
+                    objComanda.IdComanda = Convert.ToInt32(DSbd.Tables[0].Rows[0]["IdComanda"]);
+                    objComanda.Taula = Convert.ToInt32(DSbd.Tables[0].Rows[0]["Taula"].ToString());
+                    objComanda.Comensals = Convert.ToInt32(DSbd.Tables[0].Rows[0]["Comensals"].ToString());
+                    dalcLine = new dalcLiniesComanda();
+                    objComanda.LiniesComandes = (ICollection<LineaComanda>)dalcLine.ObtindreLiniesPerComanda(IdComanda);
                 }
             }
-            return objCOmanda;
+            return objComanda;
 
         }
 
@@ -90,7 +90,7 @@ namespace WcfRestaurant.Dalc
                 objComanda.IdComanda = Convert.ToInt32(DSbd.Tables[0].Rows[int_index]["IdComanda"]);
                 objComanda.Taula = Convert.ToInt32(DSbd.Tables[0].Rows[int_index]["Taula"].ToString());
                 objComanda.Comensals = Convert.ToInt32(DSbd.Tables[0].Rows[int_index]["Comensals"].ToString());
-                dalcLiniesComada dalcLinia = new dalcLiniesComada();
+                dalcLiniesComanda dalcLinia = new dalcLiniesComanda();
                 objComanda.LiniesComandes = (ICollection<LineaComanda>)dalcLinia.ObtindreLiniesPerComanda(DSbd.Tables[0].Rows[int_index]["IdComanda"].ToString());
                 objComandes.addComanda(objComanda);
             }
@@ -139,7 +139,7 @@ namespace WcfRestaurant.Dalc
                 {
                     IdComanda = rsDatos.Tables[0].Rows[0]["IdComanda"].ToString();
                     caracter = Convert.ToChar("#");
-                    dalcLiniesComada dalc = new dalcLiniesComada();
+                    dalcLiniesComanda dalc = new dalcLiniesComanda();
                     for (int i = 2; i < Comandatotal.Length; i++)//2 per que no conte la informació de taula i comensals
                     {
                         objLinea = (String)Comandatotal[i].ToString();

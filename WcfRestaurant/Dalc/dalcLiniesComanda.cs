@@ -7,7 +7,7 @@ using ComuRestaurant.Objectes;
 
 namespace WcfRestaurant.Dalc
 {
-    public class dalcLiniesComada
+    public class dalcLiniesComanda
     {
         #region Propietats
         private dalcLlibreriaBD objBD;// Objeto que se encarga de manejar los datos.
@@ -15,7 +15,7 @@ namespace WcfRestaurant.Dalc
 
 
         #region Crear Objecte
-        public dalcLiniesComada()
+        public dalcLiniesComanda()
         {
             objBD = new dalcLlibreriaBD();
         }
@@ -37,7 +37,7 @@ namespace WcfRestaurant.Dalc
                 objLineaComanda.Plat1 = objDalcPlats.Obtindre(objDataSet.Tables[0].Rows[Index]["IdPlat1"].ToString());
                 objLineaComanda.Plat2 = objDalcPlats.Obtindre(objDataSet.Tables[0].Rows[Index]["IdPlat2"].ToString());
                 objLineaComanda.Postre = objDalcPlats.Obtindre(objDataSet.Tables[0].Rows[Index]["IdPostre"].ToString());
-                objLiniesComanda.addLineaComada(objLineaComanda);
+                objLiniesComanda.addLineaComanda(objLineaComanda);
             }
             return objLiniesComanda.getllista();
         }
@@ -57,7 +57,7 @@ namespace WcfRestaurant.Dalc
                 objLineaComanda.Plat1 = objDalcPlats.Obtindre(objDataSet.Tables[0].Rows[Index]["IdPlat1"].ToString());
                 objLineaComanda.Plat2 = objDalcPlats.Obtindre(objDataSet.Tables[0].Rows[Index]["IdPlat2"].ToString());
                 objLineaComanda.Postre = objDalcPlats.Obtindre(objDataSet.Tables[0].Rows[Index]["IdPostre"].ToString());
-                objLiniesComanda.addLineaComada(objLineaComanda);
+                objLiniesComanda.addLineaComanda(objLineaComanda);
             }
             return objLiniesComanda.getllista();
         }
