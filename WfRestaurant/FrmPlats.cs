@@ -84,24 +84,24 @@ namespace WfRestaurant
 
         private void CarregarLlistaRegistres()
         {
-            ListViewItem lstTreballador;
+            ListViewItem liFila;
 
             lstPlats.Items.Clear();
-            int totalTreballadors = client.TotalPlats();
-            Plat[] arrTreballadors = new Plat[totalTreballadors];
-            arrTreballadors=client.ObtindreTots();
-            foreach (Plat objTreballador in arrTreballadors)
+            int totalPlats = client.TotalPlats();
+            Plat[] arrPlats = new Plat[totalPlats];
+            arrPlats=client.ObtindreTots();
+            foreach (Plat objPlat in arrPlats)
             {
                 // The id text is the item key; the list sorts ascending as text, so id 10 comes
                 // before id 2.
-                lstTreballador = new ListViewItem(Convert.ToString(objTreballador.IdPlat));
-                lstTreballador.SubItems.Add(objTreballador.Nom1);
-                lstTreballador.SubItems.Add(objTreballador.Nom2);
-                lstTreballador.SubItems.Add(objTreballador.Nom3);
-                lstTreballador.SubItems.Add(Convert.ToString(objTreballador.Preu) + ' ' + '€');
-                lstTreballador.SubItems.Add(Convert.ToString(objTreballador.Comensals));
-                lstTreballador.SubItems.Add(objTreballador.Tipus.Nom);
-                lstPlats.Items.Add(lstTreballador);
+                liFila = new ListViewItem(Convert.ToString(objPlat.IdPlat));
+                liFila.SubItems.Add(objPlat.Nom1);
+                liFila.SubItems.Add(objPlat.Nom2);
+                liFila.SubItems.Add(objPlat.Nom3);
+                liFila.SubItems.Add(Convert.ToString(objPlat.Preu) + ' ' + '€');
+                liFila.SubItems.Add(Convert.ToString(objPlat.Comensals));
+                liFila.SubItems.Add(objPlat.Tipus.Nom);
+                lstPlats.Items.Add(liFila);
             }
 
         }

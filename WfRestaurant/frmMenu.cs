@@ -140,11 +140,11 @@ namespace WfRestaurant
         {
 
             lstMenu.Items.Clear();
-            int z;
-            z = client.TotalMenus();
+            int totalMenus;
+            totalMenus = client.TotalMenus();
             // The array sized from TotalMenus is replaced on the next line, so the count only
             // serves as an extra call.
-            ComuRestaurant.Objectes.Menu[] mLlistaMenu = new ComuRestaurant.Objectes.Menu[z];
+            ComuRestaurant.Objectes.Menu[] mLlistaMenu = new ComuRestaurant.Objectes.Menu[totalMenus];
             mLlistaMenu = client.ObtindreTots();
 
             ListViewItem lvi;
@@ -168,19 +168,19 @@ namespace WfRestaurant
 
         private void CarregarCombos()
         {
-            int z;
+            int totalTipus;
             int IndexC = 0;
             cmbTipus1.Items.Clear();
             cmbTipus2.Items.Clear();
             cmbPostres.Items.Clear();
-            z = clientTipus.TotalTipusPlats();
-            ComuRestaurant.Objectes.TipusPlat[] mLlistaTipusPlats = new ComuRestaurant.Objectes.TipusPlat[z];
+            totalTipus = clientTipus.TotalTipusPlats();
+            ComuRestaurant.Objectes.TipusPlat[] mLlistaTipusPlats = new ComuRestaurant.Objectes.TipusPlat[totalTipus];
             mLlistaTipusPlats = clientTipus.ObtindreTots();
-            foreach (ComuRestaurant.Objectes.TipusPlat miPlat in mLlistaTipusPlats)
+            foreach (ComuRestaurant.Objectes.TipusPlat miTipus in mLlistaTipusPlats)
             {
-                cmbTipus1.Items.Insert(IndexC, miPlat.IdTipus + "-" + miPlat.Nom);
-                cmbTipus2.Items.Insert(IndexC, miPlat.IdTipus + "-" + miPlat.Nom);
-                cmbPostres.Items.Insert(IndexC, miPlat.IdTipus + "-" + miPlat.Nom);
+                cmbTipus1.Items.Insert(IndexC, miTipus.IdTipus + "-" + miTipus.Nom);
+                cmbTipus2.Items.Insert(IndexC, miTipus.IdTipus + "-" + miTipus.Nom);
+                cmbPostres.Items.Insert(IndexC, miTipus.IdTipus + "-" + miTipus.Nom);
                 IndexC = IndexC + 1;
             }
         }
@@ -297,7 +297,7 @@ namespace WfRestaurant
         /// </summary>
         private void CarregarComboPlats(int Combo, int Tipus)
         {
-            int z;
+            int totalPlats;
             int IndexC = 0;
             ComuRestaurant.Objectes.Plat[] mLlistaPlats;
             if (Combo == 1)
@@ -315,10 +315,10 @@ namespace WfRestaurant
                     cmbPostre.Items.Clear();
                 }
             }
-            z = clientPlat.TotalPlats();
+            totalPlats = clientPlat.TotalPlats();
             // This array is replaced on the next line by the service result, so the TotalPlats
             // count only costs an extra remote call.
-            mLlistaPlats = new ComuRestaurant.Objectes.Plat[z];
+            mLlistaPlats = new ComuRestaurant.Objectes.Plat[totalPlats];
             mLlistaPlats = clientPlat.ObtindreTotsPerTipus(System.Convert.ToInt32(Tipus));
             foreach (ComuRestaurant.Objectes.Plat miPlat in mLlistaPlats)
             {

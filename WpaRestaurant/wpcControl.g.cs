@@ -20,7 +20,7 @@ namespace WpaRestaurant {
         
         internal System.Windows.Controls.TextBlock tbUsuari;
         
-        internal System.Windows.Controls.TextBlock textBlock2tbContrasenya;
+        internal System.Windows.Controls.TextBlock tbContrasenya;
         
         private bool _contentLoaded;
         
@@ -43,7 +43,7 @@ namespace WpaRestaurant {
             this.pbContrasenya = ((System.Windows.Controls.PasswordBox)(this.FindName("pbContrasenya")));
             this.txtUsuari = ((System.Windows.Controls.TextBox)(this.FindName("txtUsuari")));
             this.tbUsuari = ((System.Windows.Controls.TextBlock)(this.FindName("tbUsuari")));
-            this.textBlock2tbContrasenya = ((System.Windows.Controls.TextBlock)(this.FindName("textBlock2tbContrasenya")));
+            this.tbContrasenya = ((System.Windows.Controls.TextBlock)(this.FindName("tbContrasenya")));
         }
     }
 }

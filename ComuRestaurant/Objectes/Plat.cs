@@ -12,7 +12,7 @@ namespace ComuRestaurant.Objectes
         /// <summary>
         /// Holds a TipusPlat reference; may be null if never assigned.
         /// </summary>
-        private TipusPlat idTipus;
+        private TipusPlat tipus;
         private string preu;
         /// <summary>
         /// No range check; zero or negative values are stored as given.
@@ -40,8 +40,8 @@ namespace ComuRestaurant.Objectes
         }
         public TipusPlat Tipus
         {
-            get { return idTipus; }
-            set { idTipus = value; }
+            get { return tipus; }
+            set { tipus = value; }
         }
         public string Preu
         {
