@@ -75,7 +75,7 @@ namespace WfRestaurant
                 txtNom3.Text = objPlat.Nom3;
                 // The type is matched by name, not by id.
                 cmbTipus.Text = objPlat.Tipus.Nom;
-                txtPreu.Text = Convert.ToString(objPlat.Preu);
+                txtPreu.Text = objPlat.Preu;
                 txtComensals.Text = Convert.ToString(objPlat.Comensals);
 
                 txtCodi.ReadOnly = true;
@@ -98,7 +98,7 @@ namespace WfRestaurant
                 liFila.SubItems.Add(objPlat.Nom1);
                 liFila.SubItems.Add(objPlat.Nom2);
                 liFila.SubItems.Add(objPlat.Nom3);
-                liFila.SubItems.Add(Convert.ToString(objPlat.Preu) + ' ' + '€');
+                liFila.SubItems.Add(objPlat.Preu + ' ' + '€');
                 liFila.SubItems.Add(Convert.ToString(objPlat.Comensals));
                 liFila.SubItems.Add(objPlat.Tipus.Nom);
                 lstPlats.Items.Add(liFila);

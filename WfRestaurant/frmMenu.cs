@@ -128,7 +128,7 @@ namespace WfRestaurant
                 cmbPlat.Text = miMenu.Plat1.Nom1;
                 cmbPlat2.Text = miMenu.Plat2.Nom1;
                 cmbPostre.Text = miMenu.Postre.Nom1;
-                txtPreu.Text = System.Convert.ToString(miMenu.Preu);
+                txtPreu.Text = miMenu.Preu;
                 txtComensals.Text = System.Convert.ToString(miMenu.Comensals);
 
                 txtCodi.ReadOnly = true;
@@ -158,7 +158,7 @@ namespace WfRestaurant
                 lvi.SubItems.Add(System.Convert.ToString(miMenu.Beguda));
                 lvi.SubItems.Add(System.Convert.ToString(miMenu.IVA));
                 // The price column shows the price with a euro sign appended.
-                lvi.SubItems.Add(System.Convert.ToString(miMenu.Preu + " €"));
+                lvi.SubItems.Add(miMenu.Preu + " €");
                 lvi.SubItems.Add(System.Convert.ToString(miMenu.Comensals));
                 
                 lstMenu.Items.Add(lvi);
@@ -271,7 +271,7 @@ namespace WfRestaurant
             // success, which clears the form and refreshes the list.
             if (txtCodi.Text.Trim().Length > 0)
             {
-                Error = client.Eliminar(System.Convert.ToString(txtCodi.Text));
+                Error = client.Eliminar(txtCodi.Text);
             }
             else
             {
@@ -319,7 +319,7 @@ namespace WfRestaurant
             // This array is replaced on the next line by the service result, so the TotalPlats
             // count only costs an extra remote call.
             mLlistaPlats = new ComuRestaurant.Objectes.Plat[totalPlats];
-            mLlistaPlats = clientPlat.ObtindreTotsPerTipus(System.Convert.ToInt32(Tipus));
+            mLlistaPlats = clientPlat.ObtindreTotsPerTipus(Tipus);
             foreach (ComuRestaurant.Objectes.Plat miPlat in mLlistaPlats)
             {
                 if (Combo == 1)

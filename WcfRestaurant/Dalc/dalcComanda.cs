@@ -40,7 +40,7 @@ namespace WcfRestaurant.Dalc
                     objComanda.Taula = Convert.ToInt32(DSbd.Tables[0].Rows[0]["Taula"].ToString());
                     objComanda.Comensals = Convert.ToInt32(DSbd.Tables[0].Rows[0]["Comensals"].ToString());
                     dalcLine = new dalcLiniesComanda();
-                    objComanda.LiniesComandes = (ICollection<LineaComanda>)dalcLine.ObtindreLiniesPerComanda(IdComanda);
+                    objComanda.LiniesComandes = dalcLine.ObtindreLiniesPerComanda(IdComanda);
                 }
             }
             return objComanda;
@@ -91,7 +91,7 @@ namespace WcfRestaurant.Dalc
                 objComanda.Taula = Convert.ToInt32(DSbd.Tables[0].Rows[int_index]["Taula"].ToString());
                 objComanda.Comensals = Convert.ToInt32(DSbd.Tables[0].Rows[int_index]["Comensals"].ToString());
                 dalcLiniesComanda dalcLinia = new dalcLiniesComanda();
-                objComanda.LiniesComandes = (ICollection<LineaComanda>)dalcLinia.ObtindreLiniesPerComanda(DSbd.Tables[0].Rows[int_index]["IdComanda"].ToString());
+                objComanda.LiniesComandes = dalcLinia.ObtindreLiniesPerComanda(DSbd.Tables[0].Rows[int_index]["IdComanda"].ToString());
                 objComandes.addComanda(objComanda);
             }
             return objComandes.getllista();
@@ -142,7 +142,7 @@ namespace WcfRestaurant.Dalc
                     dalcLiniesComanda dalc = new dalcLiniesComanda();
                     for (int i = 2; i < Comandatotal.Length; i++)//2 per que no conte la informació de taula i comensals
                     {
-                        objLinea = (String)Comandatotal[i].ToString();
+                        objLinea = Comandatotal[i];
                         string[] Linea = objLinea.Split(caracter);
                         strCodiComanda = Linea[0];
                         strIdPlat = Linea[2];

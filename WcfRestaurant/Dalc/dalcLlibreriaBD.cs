@@ -55,7 +55,7 @@ namespace WcfRestaurant.Dalc
             }
             catch (Exception e)
             {
-                strResultat = e.Message.ToString();
+                strResultat = e.Message;
             }
             finally
             {
@@ -79,7 +79,7 @@ namespace WcfRestaurant.Dalc
             }
             catch (Exception e)
             {
-                strResultat = e.Message.ToString();
+                strResultat = e.Message;
                 throw;
             }
             finally
@@ -108,7 +108,7 @@ namespace WcfRestaurant.Dalc
             }
             catch (Exception e)
             {
-                Console.WriteLine(e.Message.ToString());
+                Console.WriteLine(e.Message);
                 throw;
             }
             finally
@@ -133,7 +133,7 @@ namespace WcfRestaurant.Dalc
             catch(Exception e)
             {
                 intFila = -1;
-                Console.WriteLine(e.Message.ToString());
+                Console.WriteLine(e.Message);
             }
             finally
             {

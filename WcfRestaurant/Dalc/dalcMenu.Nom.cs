@@ -17,7 +17,6 @@ namespace WcfRestaurant.Dalc
 
             string strSql = "";
             DataSet DSbd;
-            ComuRestaurant.Objectes.Menu objMenu = null;
             if (Convert.ToString(IdMenu).Trim().Length > 0)
             {
                 strSql = "SELECT Nom FROM Menus WHERE IdMenu = " + objBD.VtoSQL(Convert.ToString(IdMenu));
@@ -25,9 +24,7 @@ namespace WcfRestaurant.Dalc
                 DSbd = objBD.GenerarSelect(strSql);
                 if (!(DSbd.Tables[0].Rows.Count <= 0))
                 {
-                    objMenu = new ComuRestaurant.Objectes.Menu();
-                    objMenu.Nom = DSbd.Tables[0].Rows[0]["Nom"].ToString();
-                    return objMenu.Nom;
+                    return DSbd.Tables[0].Rows[0]["Nom"].ToString();
                 }
             }
             return "";

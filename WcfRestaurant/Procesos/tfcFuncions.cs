@@ -23,7 +23,7 @@ namespace WcfRestaurant.Procesos
             }
             catch (Exception e)
             {
-                System.Console.WriteLine(e.Message.ToString());
+                System.Console.WriteLine(e.Message);
             }
 
             return fecha;
@@ -45,7 +45,7 @@ namespace WcfRestaurant.Procesos
             }
             catch (Exception e)
             {
-                System.Console.WriteLine(e.Message.ToString());
+                System.Console.WriteLine(e.Message);
             }
 
 
@@ -80,7 +80,7 @@ namespace WcfRestaurant.Procesos
             catch (Exception e)
             {
                 strHoraMin = "00:00";
-                System.Console.WriteLine(e.Message.ToString());
+                System.Console.WriteLine(e.Message);
             }
 
 
@@ -109,7 +109,7 @@ namespace WcfRestaurant.Procesos
             catch (Exception e)
             {
                 intNumero = 0;
-                System.Console.WriteLine(e.Message.ToString());
+                System.Console.WriteLine(e.Message);
             }
 
 
