@@ -52,7 +52,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W0_Login_DonaElRol()
+        public void Login_DonaElRol()
         {
             using (frmLogin frm = new frmLogin())
             {
@@ -65,7 +65,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W1_Treballadors_Desar()
+        public void Treballadors_Desar()
         {
             using (frmTreballadors frm = new frmTreballadors())
             {
@@ -82,7 +82,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W1_InputBox_RespostaNomesAmbAcceptar()
+        public void InputBox_RespostaNomesAmbAcceptar()
         {
             using (frmInputBox frm = new frmInputBox())
             {
@@ -101,7 +101,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W2_Plats_DesarICancellar()
+        public void Plats_DesarICancellar()
         {
             using (frmPlats frm = new frmPlats())
             {
@@ -135,7 +135,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W3_Menu_DesarAmbPlatsPerTipus()
+        public void Menu_DesarAmbPlatsPerTipus()
         {
             ServeiTests.DesarPlat("Gaspatxo", "Primers");
             ServeiTests.DesarPlat("Rap", "Segons");
@@ -163,7 +163,7 @@ namespace Tests
         }
 
         [Fact]
-        public void W4_Comandes_LineaServida()
+        public void Comandes_LineaServida()
         {
             string strPlat = ServeiTests.DesarPlat("Coca", "Postres").ToString();
             string strLinia = strPlat + "##" + strPlat + "##" + strPlat;

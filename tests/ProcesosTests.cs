@@ -9,7 +9,7 @@ namespace Tests
     public class ProcesosTests
     {
         [Fact]
-        public void S8_tfcFuncions()
+        public void tfcFuncions_ConversionsIContrasenya()
         {
             Assert.Equal(new DateTime(2026, 3, 5), tfcFuncions.ConvAFecha("2026-03-05"));
             Assert.Null(tfcFuncions.ConvAFecha("no es una data"));
@@ -25,7 +25,7 @@ namespace Tests
         }
 
         [Fact]
-        public void S9_Colleccions_PerReferencia()
+        public void Colleccions_PerReferencia()
         {
             Plats objPlats = new Plats();
             Plat objPlat = new Plat();
@@ -39,7 +39,7 @@ namespace Tests
         }
 
         [Fact]
-        public void S9_Rols_PerIdRol()
+        public void Rols_PerIdRol()
         {
             Rols objRols = new Rols();
             Rol objRol = new Rol();
