@@ -48,13 +48,13 @@ namespace WpaRestaurant
         private void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
         {
             // Both boxes share one Digits input scope, which brings up the numeric keypad.
-            InputScope O = new InputScope();
-            InputScopeName N = new InputScopeName();
-            N.NameValue = InputScopeNameValue.Digits;
-            O.Names.Add(N);
+            InputScope objScope = new InputScope();
+            InputScopeName objNomScope = new InputScopeName();
+            objNomScope.NameValue = InputScopeNameValue.Digits;
+            objScope.Names.Add(objNomScope);
 
-            txtComensals.InputScope = O;
-            txtTaula.InputScope = O;
+            txtComensals.InputScope = objScope;
+            txtTaula.InputScope = objScope;
         }
 
 

@@ -128,9 +128,9 @@ namespace WcfRestaurant.Procesos
             //declaracio de variables
 
             string strcontrasena;
-            System.Text.StringBuilder k;
+            System.Text.StringBuilder sbContrasena;
 
-            k = new System.Text.StringBuilder();
+            sbContrasena = new System.Text.StringBuilder();
             using (System.Security.Cryptography.RandomNumberGenerator randObj = System.Security.Cryptography.RandomNumberGenerator.Create())
             {
                 byte[] bytes = new byte[4];
@@ -138,10 +138,10 @@ namespace WcfRestaurant.Procesos
                 {
                     randObj.GetBytes(bytes);
                     char ch = Convert.ToChar(65 + (int)(BitConverter.ToUInt32(bytes, 0) % 26));
-                    k.Append(ch);
+                    sbContrasena.Append(ch);
                 }
             }
-            strcontrasena = k.ToString();
+            strcontrasena = sbContrasena.ToString();
             if (bMinusculas)
                 return strcontrasena.ToLower();
             return strcontrasena;
