@@ -284,7 +284,7 @@ namespace WfRestaurant
             this.lstTreballadors.TabIndex = 1;
             this.lstTreballadors.UseCompatibleStateImageBehavior = false;
             this.lstTreballadors.View = System.Windows.Forms.View.Details;
-            this.lstTreballadors.SelectedIndexChanged += new System.EventHandler(this.lstTreballadors_SelectedIndexChanged_1);
+            this.lstTreballadors.SelectedIndexChanged += new System.EventHandler(this.lstTreballadors_SelectedIndexChanged);
             // 
             // idTreballador
             // 

@@ -19,7 +19,7 @@ namespace WfRestaurant
             CarregarLlistaRegistres();
         }
 
-        private void lstTreballadors_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void lstTreballadors_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (lstTreballadors.SelectedItems.Count > 0)
             {
